@@ -1,0 +1,7 @@
+namespace domain
+{
+    public enum EnumDataBase
+    {
+        Firebird, SqlServer, Oracle, SqLite
+    }
+}

@@ -1,0 +1,7 @@
+namespace domain
+{
+    public enum EnumUserProfile
+    {
+        User, Administrator
+    }
+}
