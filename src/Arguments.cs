@@ -1,6 +1,5 @@
 using CommandLine;
 using domain;
-using System;
 
 namespace configurations
 {

@@ -1,4 +1,3 @@
-using System;
 using domain;
 
 namespace configurations
