@@ -6,6 +6,8 @@ namespace configurations
     /// Read-only view of the parsed command line, exposing the input file and its type.
     /// </summary>
     public interface IArguments
-    {        string InputFile { get; }        EnumInputType Type { get; }
+    {
+        string InputFile { get; }
+        EnumInputType Type { get; }
     }
 }
